@@ -151,7 +151,7 @@ namespace ServiceDemo.pumps {
         private string add_impeller_materialField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ServiceDemo.pumps.MixedBowlSizing automatic_resizeField;
+        private ServiceDemo.selection_list.MixedBowlSizing automatic_resizeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string low_npsh_casing_materialField;
@@ -172,7 +172,7 @@ namespace ServiceDemo.pumps {
         private ServiceDemo.pumps.size_value well_setting_depthField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ServiceDemo.pumps.pressure_value well_suction_pressureField;
+        private ServiceDemo.selection_list.pressure_value well_suction_pressureField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string add_casing_material {
@@ -214,7 +214,7 @@ namespace ServiceDemo.pumps {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ServiceDemo.pumps.MixedBowlSizing automatic_resize {
+        public ServiceDemo.selection_list.MixedBowlSizing automatic_resize {
             get {
                 return this.automatic_resizeField;
             }
@@ -305,7 +305,7 @@ namespace ServiceDemo.pumps {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ServiceDemo.pumps.pressure_value well_suction_pressure {
+        public ServiceDemo.selection_list.pressure_value well_suction_pressure {
             get {
                 return this.well_suction_pressureField;
             }
@@ -354,7 +354,7 @@ namespace ServiceDemo.pumps {
         private System.Nullable<double> service_factorField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ServiceDemo.pumps.MOTORMETHOD sizing_methodField;
+        private ServiceDemo.selection_list.MOTORMETHOD sizing_methodField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ServiceDemo.pumps.motor_sizing_speed_method sizing_speedField;
@@ -389,7 +389,7 @@ namespace ServiceDemo.pumps {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ServiceDemo.pumps.MOTORMETHOD sizing_method {
+        public ServiceDemo.selection_list.MOTORMETHOD sizing_method {
             get {
                 return this.sizing_methodField;
             }

@@ -159,10 +159,10 @@ namespace ServiceDemo.pumps {
         System.Threading.Tasks.Task<byte[]> get_range_chart_advancedAsync(int catalog_id, uint fluid_id, ServiceDemo.selection_list.DT_PUNITS head_unit, ServiceDemo.selection_list.DT_FLOW_UNITS flow_unit, RangeChartOptions options, uint width, uint height, string locale);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/pumps_service_v2/get_flow_from_head", ReplyAction="http://tempuri.org/pumps_service_v2/get_flow_from_headResponse")]
-        flow_value get_flow_from_head(uint list_id, uint pump_state_id, head_value input_head, ServiceDemo.selection_list.DT_FLOW_UNITS flow_unit);
+        ServiceDemo.selection_list.flow_value get_flow_from_head(uint list_id, uint pump_state_id, ServiceDemo.selection_list.head_value input_head, ServiceDemo.selection_list.DT_FLOW_UNITS flow_unit);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/pumps_service_v2/get_flow_from_head", ReplyAction="http://tempuri.org/pumps_service_v2/get_flow_from_headResponse")]
-        System.Threading.Tasks.Task<flow_value> get_flow_from_headAsync(uint list_id, uint pump_state_id, head_value input_head, ServiceDemo.selection_list.DT_FLOW_UNITS flow_unit);
+        System.Threading.Tasks.Task<ServiceDemo.selection_list.flow_value> get_flow_from_headAsync(uint list_id, uint pump_state_id, ServiceDemo.selection_list.head_value input_head, ServiceDemo.selection_list.DT_FLOW_UNITS flow_unit);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/pumps_service_v2/get_curve_point_data", ReplyAction="http://tempuri.org/pumps_service_v2/get_curve_point_dataResponse")]
         curve_point[] get_curve_point_data(uint list_id, uint pump_state_id);

@@ -10,18 +10,6 @@ namespace ServiceDemo.selection_list {
         public selection_list_serviceClient() {
         }
         
-        public selection_list_serviceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public selection_list_serviceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public selection_list_serviceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public selection_list_serviceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
