@@ -21,8 +21,10 @@ public static class StandIn {
         builder.Services.AddSoapCore();
         builder.Services.AddSingleton<Store>();
         builder.Services.AddSingleton<SelectionListService>();
+        builder.Services.AddSingleton<PumpsService>();
         var app = builder.Build();
         ((IApplicationBuilder)app).UseSoapEndpoint<SelectionListService>("/selection_list", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
+        ((IApplicationBuilder)app).UseSoapEndpoint<PumpsService>("/pumps", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
         return app;
     }
 }

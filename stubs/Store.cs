@@ -6,11 +6,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading;
+using ServiceDemo.pumps;
 using ServiceDemo.selection_list;
 
 namespace ServiceDemo.Stub;
 
-/// <summary>A catalog pump at its rated speed and full impeller diameter: shut-off head H0, largest flow Qmax.</summary>
+/// <summary>A catalog pump at its rated speed and full impeller diameter (inches): shut-off head H0, largest flow Qmax.</summary>
 public record CatalogPump(Guid Id, string Name, uint RatedSpeed, double Diameter, double H0, double Qmax, string[] Impellers, uint Stages);
 
 public record Catalog(int Id, string Name, CatalogPump[] Pumps);
@@ -23,6 +24,15 @@ public class PumpState {
     public uint Speed;
     public double Diameter;
     public uint Stages;
+    public DT_LENGTH_UNITS DiameterUnit = DT_LENGTH_UNITS.INCH;
+    public pump_stage[] StageList;
+    public string Label;
+    public string CasingMaterial;
+    public string ImpellerMaterial;
+    public change_mixed_bowl MixedBowl;
+    public change_motor_criteria MotorCriteria;
+    public pump_motor Motor;
+    public change_motor MotorData;
 
     /// <summary>The affinity ratio of the state's speed and diameter to the catalog pump's.</summary>
     public double Ratio => (double)Speed / Pump.RatedSpeed * (Diameter / Pump.Diameter);
@@ -34,6 +44,12 @@ public class PumpState {
     public double Head(double flow) => ShutOffHead * (1 - Math.Pow(flow / MaxFlow, 2));
 
     public bool Reaches(design_point point) => point.flow.value <= MaxFlow && point.head.value <= Head(point.flow.value);
+
+    /// <summary>The lowest whole speed at which the curve, at the state's diameter, passes through the point or above it.</summary>
+    public uint SpeedThrough(design_point point) {
+        var ratio = Math.Sqrt(point.head.value / Pump.H0 + Math.Pow(point.flow.value / Pump.Qmax, 2));
+        return (uint)Math.Ceiling(Pump.RatedSpeed * ratio * Pump.Diameter / Diameter);
+    }
 }
 
 /// <summary>A selection list: its duty (design point, inlet pressure, load profile), description and pump states.</summary>
@@ -59,6 +75,15 @@ public class Store {
             new CatalogPump(new Guid("5d1e7c90-8b2a-4f3c-9d4e-6a7b8c9d0e01"), "VT 8-2", 1770, 7.5, 120, 700, new[] { "VT8-M", "VT8-H" }, 2),
             new CatalogPump(new Guid("5d1e7c90-8b2a-4f3c-9d4e-6a7b8c9d0e02"), "VT 10-3", 1770, 9.0, 260, 1200, new[] { "VT10-M" }, 3),
         }),
+    };
+
+    /// <summary>The stand-in's motor table.</summary>
+    public static readonly pump_motor[] Motors = {
+        new pump_motor { standard = "NEMA", enclosure = "ODP", power = 5, power_unit = DT_POWER_UNITS.HP },
+        new pump_motor { standard = "NEMA", enclosure = "TEFC", power = 7.5, power_unit = DT_POWER_UNITS.HP },
+        new pump_motor { standard = "NEMA", enclosure = "TEFC", power = 10, power_unit = DT_POWER_UNITS.HP },
+        new pump_motor { standard = "IEC", enclosure = "IP55", power = 5.5, power_unit = DT_POWER_UNITS.KW },
+        new pump_motor { standard = "IEC", enclosure = "IP55", power = 7.5, power_unit = DT_POWER_UNITS.KW },
     };
 
     readonly ConcurrentDictionary<uint, SelectionList> lists = new ConcurrentDictionary<uint, SelectionList>();
