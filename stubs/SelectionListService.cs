@@ -120,7 +120,10 @@ public class SelectionListService : selection_list_service {
 
     public DataTable get_list(uint selection_list_id) {
         var list = store.List(selection_list_id);
-        var table = StatesTable("selection_list", list.States);
+        DataTable table;
+        lock (list.States) {
+            table = StatesTable("selection_list", list.States);
+        }
         if (list.Description != null) {
             table.ExtendedProperties["description"] = list.Description;
         }

@@ -111,8 +111,10 @@ public class Store {
 
     /// <summary>Adds the catalog pump to the list as a new pump state, at its rated speed and full diameter.</summary>
     public static PumpState AddPump(SelectionList list, int catalogId, CatalogPump pump, uint stages) {
-        var state = new PumpState { Id = (uint)list.States.Count + 1, CatalogId = catalogId, Pump = pump, Speed = pump.RatedSpeed, Diameter = pump.Diameter, Stages = stages };
-        list.States.Add(state);
-        return state;
+        lock (list.States) {
+            var state = new PumpState { Id = (uint)list.States.Count + 1, CatalogId = catalogId, Pump = pump, Speed = pump.RatedSpeed, Diameter = pump.Diameter, Stages = stages };
+            list.States.Add(state);
+            return state;
+        }
     }
 }

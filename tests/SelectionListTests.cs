@@ -79,7 +79,7 @@ public class SelectionListTests {
     }
 
     [Fact]
-    public void Pumps_are_added_by_guid_text_base64_and_with_stages() {
+    public async Task Pumps_are_added_by_guid_text_base64_and_with_stages() {
         var list = lists.new_list(Point(300, 100), 0, UnitSystem.US);
         var guid = new Guid(ES4x6);
         Assert.Equal(1u, lists.add_pump(list, 1, guid));
@@ -89,6 +89,14 @@ public class SelectionListTests {
         var rows = lists.get_list(list).Rows;
         Assert.Equal(new uint[] { 1, 1, 1, 5 }, rows.Cast<DataRow>().Select(r => (uint)r["stages"]));
         Assert.Throws<FaultException>(() => lists.add_pump_by_id_string(list, 1, Guid.Empty.ToString()));
+
+        // Pumps added to one list at once each get their own pump state (a few rounds, for the calls to overlap).
+        for (var round = 0; round < 50; round++) {
+            var together = lists.new_list(Point(300, 100), 0, UnitSystem.US);
+            var ids = await Task.WhenAll(Enumerable.Range(0, 100).Select(_ => lists.add_pump_by_id_stringAsync(together, 1, ES4x6)));
+            Assert.Equal(Enumerable.Range(1, 100).Select(i => (uint)i), ids.OrderBy(i => i));
+            Assert.Equal(100, lists.get_list(together).Rows.Count);
+        }
     }
 
     [Fact]
